@@ -82,7 +82,7 @@ namespace SDK.Api
 		}
 		public void showTest(string str)
 		{
-
+			Debug.Log (str);
 		}
 	}
 }
